@@ -1,9 +1,57 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
-using CalvaraServer;
+using VitServer;
 
 public sealed partial class ProtoModelSerializer : TypeModel
 {
+    /// <summary>
+    /// The types in key order: a type's index here is its key in Serialize and Deserialize below.
+    /// </summary>
+    private static readonly System.Type[] knownTypes = new System.Type[]
+    {
+        typeof(object), typeof(MsgSignInInfoReq), typeof(MsgSignInInfoRep), typeof(MsgSignInReq),
+        typeof(MsgSignInRep), typeof(MsgActivityListReq), typeof(MsgActivityListRep),
+        typeof(MsgDrawActivityReq), typeof(MsgDrawActivityRep), typeof(MsgMailListReq),
+        typeof(MsgMailListRep), typeof(MsgReadMailReq), typeof(MsgReadMailRep),
+        typeof(MsgRankListReq), typeof(MsgRankListRep), typeof(MsgOwnRankReq),
+        typeof(MsgOwnRankRep), typeof(MsgCardReq), typeof(MsgCardRep),
+        typeof(MsgAchievementInfoReq), typeof(MsgAchievementInfoRep), typeof(MsgGiftListReq),
+        typeof(MsgGiftListRep), typeof(MsgNoticesReq), typeof(MsgNoticesRep),
+        typeof(MsgShopVersionReq), typeof(MsgShopVersionRep), typeof(MsgShopReq),
+        typeof(MsgShopRep), typeof(Item), typeof(Equip), typeof(Content), typeof(Activity),
+        typeof(Mail), typeof(Rank), typeof(Gift), typeof(MsgErrorCodeRep),
+        typeof(MsgAccountShiftReq), typeof(MsgAccountShiftRep), typeof(MsgAccountClearReq),
+        typeof(MsgAccountClearRep), typeof(MsgAccountBindReq), typeof(MsgAccountBindRep),
+        typeof(MsgInfoGetReq), typeof(MsgInfoGetRep), typeof(MsgInfoUpdateReq),
+        typeof(MsgInfoUpdateRep), typeof(ValueInt), typeof(ValueBool), typeof(ValueString),
+        typeof(ValueArray), typeof(ValueBoolAry), typeof(ValueStringAry), typeof(ValueIntMap),
+        typeof(ValueStringMap), typeof(ValueObject), typeof(MsgAccountOnOffReq),
+        typeof(MsgAccountOnOffRep), typeof(MsgUserMonitorReq), typeof(MsgUserMonitorRep),
+        typeof(MsgMonitorConfigReq), typeof(MsgMonitorConfigRep), typeof(PVP_Data),
+        typeof(PVPSkill), typeof(Hero_Data), typeof(PVPEquip), typeof(pvpParm), typeof(PVPProperty),
+        typeof(MsgGetPVPListReq), typeof(MsgGetPVPListRep), typeof(MsgStartFightReq),
+        typeof(MsgStartFightRep), typeof(MsgEndFightReq), typeof(MsgEndFightRep),
+        typeof(MsgPVPRefreshInfoReq), typeof(MsgPVPRefreshInfoRep), typeof(MonthCard),
+        typeof(MsgGetMonthCardsReq), typeof(MsgGetMonthCardsRep), typeof(MsgBuyMonthCardReq),
+        typeof(MsgBuyMonthCardRep), typeof(MsgTakeMonthCardGiftReq),
+        typeof(MsgTakeMonthCardGiftRep), typeof(MsgPayRecordReq), typeof(MsgPayRecordRep),
+        typeof(MsgPayAppleReq), typeof(MsgPayAppleRep), typeof(MsgContactReq),
+        typeof(MsgContactRep), typeof(ArcadeInfo), typeof(ArcadeAward), typeof(MsgArcadeRankReq),
+        typeof(MsgArcadeRankRep), typeof(MsgArcadeUpdateReq), typeof(MsgArcadeUpdateRep),
+        typeof(MsgArcadeAwardReq), typeof(MsgArcadeAwardRep), typeof(MsgAndroidCodeReq),
+        typeof(MsgAndroidCodeRep), typeof(MsgGMReq), typeof(MsgGMRep), typeof(MsgPayLogReq),
+        typeof(MsgPayLogRep), typeof(MsgAisiPayGetReq), typeof(MsgAisiPayGetRep),
+        typeof(MsgAisiPayCheckReq), typeof(MsgAisiPayCheckRep)
+    };
+
+    /// <summary>
+    /// The key of exactly this type, or -1 for a type that is not in the model.
+    /// </summary>
+    protected override int GetKeyImpl(System.Type key)
+    {
+        return System.Array.IndexOf(knownTypes, key);
+    }
+
     /// <summary>
     /// Each key stands for exactly one message type. Key 0 through 106 here must name the same
     /// types as the matching cases in Deserialize, or a message written under one type is read back

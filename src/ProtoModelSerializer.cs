@@ -81,6 +81,33 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
+    /// Writes a MsgInfoGetReq with the fields its Read takes: token 1, device id 2 and version 3.
+    /// </summary>
+    private static void Write(global::VitServer.MsgInfoGetReq instance, ProtoBuf.ProtoWriter dest)
+    {
+        if(instance.GetType() != typeof(global::VitServer.MsgInfoGetReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VitServer.MsgInfoGetReq), instance.GetType());
+        string val = instance.token;
+        // As in MsgInfoUpdateReq, the token and device id are skipped only when null and the
+        // version also when empty.
+        if (val != null) {
+            {ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val, dest);}
+        }
+        string val1 = instance.deviceid;
+        if (val1 != null) {
+            {ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val1, dest);}
+        }
+        string val2 = instance.version;
+        if (val2 != null)
+        {
+            if (val2 != "") {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(val2, dest); }}
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
     /// Writes a MsgInfoGetRep. The field numbers here must match what the peer reads; changing one
     /// changes the wire format.
     /// </summary>
@@ -788,5 +815,165 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteString(val1, dest); }}
         // Writes back unknown fields read earlier, after the known ones.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Reads a MsgInfoUpdateRep: field 1 is the result flag and field 2 the link.
+    /// </summary>
+    private static global::VitServer.MsgInfoUpdateRep Read(global::VitServer.MsgInfoUpdateRep instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if(instance == null)
+                    {
+                        global::VitServer.MsgInfoUpdateRep tmp = new global::VitServer.MsgInfoUpdateRep();
+                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                        instance = tmp;
+                    }
+                    bool tmp1 = source.ReadBoolean();
+                    instance.result = tmp1;
+                    continue;
+                case 2:
+                    if(instance == null)
+                    {
+                        global::VitServer.MsgInfoUpdateRep tmp = new global::VitServer.MsgInfoUpdateRep();
+                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                        instance = tmp;
+                    }
+                    string tmp2 = source.ReadString();
+                    if(tmp2 != null) { instance.url = tmp2; }
+                    continue;
+                default:
+                    if(instance == null)
+                    {
+                        global::VitServer.MsgInfoUpdateRep tmp = new global::VitServer.MsgInfoUpdateRep();
+                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                        instance = tmp;
+                    }
+                    source.AppendExtensionData(instance);
+                    continue;
+            }
+        }
+        if(instance == null)
+        {
+            global::VitServer.MsgInfoUpdateRep tmp = new global::VitServer.MsgInfoUpdateRep();
+            ProtoBuf.ProtoReader.NoteObject(tmp, source);
+            instance = tmp;
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Reads a PVPSkill: field 1 is the id and field 2 the level.
+    /// </summary>
+    private static global::VitServer.PVPSkill Read(global::VitServer.PVPSkill instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if(instance == null)
+                    {
+                        global::VitServer.PVPSkill tmp = new global::VitServer.PVPSkill();
+                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                        instance = tmp;
+                    }
+                    int tmp1 = source.ReadInt32();
+                    instance.id = tmp1;
+                    continue;
+                case 2:
+                    if(instance == null)
+                    {
+                        global::VitServer.PVPSkill tmp = new global::VitServer.PVPSkill();
+                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                        instance = tmp;
+                    }
+                    int tmp2 = source.ReadInt32();
+                    instance.level = tmp2;
+                    continue;
+                default:
+                    if(instance == null)
+                    {
+                        global::VitServer.PVPSkill tmp = new global::VitServer.PVPSkill();
+                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                        instance = tmp;
+                    }
+                    source.AppendExtensionData(instance);
+                    continue;
+            }
+        }
+        if(instance == null)
+        {
+            global::VitServer.PVPSkill tmp = new global::VitServer.PVPSkill();
+            ProtoBuf.ProtoReader.NoteObject(tmp, source);
+            instance = tmp;
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a type whose fields the model does not name: only the fields that a Read of it kept.
+    /// </summary>
+    private static void Write<T>(T instance, ProtoBuf.ProtoWriter dest) where T : class, ProtoBuf.IExtensible, new()
+    {
+        if(instance.GetType() != typeof(T)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(T), instance.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Reads a type whose fields the model does not name. Every field is kept as extension data, so
+    /// a Write of the same object sends it back unchanged.
+    /// </summary>
+    private static T Read<T>(T instance, ProtoBuf.ProtoReader source) where T : class, ProtoBuf.IExtensible, new()
+    {
+        while (source.ReadFieldHeader() > 0)
+        {
+            if(instance == null)
+            {
+                T tmp = new T();
+                ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                instance = tmp;
+            }
+            source.AppendExtensionData(instance);
+        }
+        if(instance == null)
+        {
+            T tmp = new T();
+            ProtoBuf.ProtoReader.NoteObject(tmp, source);
+            instance = tmp;
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Key 0 is a plain object, which has no fields, so nothing is written.
+    /// </summary>
+    private static void Write(object instance, ProtoBuf.ProtoWriter dest)
+    {
+        if(instance.GetType() != typeof(object)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(object), instance.GetType());
+    }
+
+    /// <summary>
+    /// Reads a plain object. It has nowhere to keep a field, so each one is skipped.
+    /// </summary>
+    private static object Read(object instance, ProtoBuf.ProtoReader source)
+    {
+        while (source.ReadFieldHeader() > 0)
+        {
+            source.SkipField();
+        }
+        if(instance == null)
+        {
+            object tmp = new object();
+            ProtoBuf.ProtoReader.NoteObject(tmp, source);
+            instance = tmp;
+        }
+        return instance;
     }
 }
