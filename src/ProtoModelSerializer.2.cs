@@ -191,7 +191,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                 case 4:
                     if(obj == null) { obj = new global::VitServer.MsgUserMonitorReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     global::System.Collections.Generic.List<global::VitServer.ValueInt> intList;
-                    if((intList = obj.intInfo) == null) intList = new global::System.Collections.Generic.List<global::VitServer.ValueInt>();
+                    if((intList = obj.intInfo) == null) obj.intInfo = intList = new global::System.Collections.Generic.List<global::VitServer.ValueInt>();
                     // The field number is captured so the do/while loop can take every consecutive
                     // record of the same repeated field in one pass. A later, non-adjacent record
                     // of field 4 re-enters this case through the switch.
@@ -212,7 +212,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                 case 5:
                     if(obj == null) { obj = new global::VitServer.MsgUserMonitorReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     global::System.Collections.Generic.List<global::VitServer.ValueString> stringList;
-                    if((stringList = obj.stringInfo) == null) stringList = new global::System.Collections.Generic.List<global::VitServer.ValueString>();
+                    if((stringList = obj.stringInfo) == null) obj.stringInfo = stringList = new global::System.Collections.Generic.List<global::VitServer.ValueString>();
                     fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -226,7 +226,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                 case 6:
                     if(obj == null) { obj = new global::VitServer.MsgUserMonitorReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     global::System.Collections.Generic.List<global::VitServer.ValueArray> arrayList;
-                    if((arrayList = obj.arrayInfo) == null) arrayList = new global::System.Collections.Generic.List<global::VitServer.ValueArray>();
+                    if((arrayList = obj.arrayInfo) == null) obj.arrayInfo = arrayList = new global::System.Collections.Generic.List<global::VitServer.ValueArray>();
                     fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -240,7 +240,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                 case 7:
                     if(obj == null) { obj = new global::VitServer.MsgUserMonitorReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     global::System.Collections.Generic.List<global::VitServer.ValueBool> boolList;
-                    if((boolList = obj.boolInfo) == null) boolList = new global::System.Collections.Generic.List<global::VitServer.ValueBool>();
+                    if((boolList = obj.boolInfo) == null) obj.boolInfo = boolList = new global::System.Collections.Generic.List<global::VitServer.ValueBool>();
                     fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -254,7 +254,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                 case 8:
                     if(obj == null) { obj = new global::VitServer.MsgUserMonitorReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     global::System.Collections.Generic.List<global::VitServer.ValueBoolAry> boolArrayList;
-                    if((boolArrayList = obj.boolAryInfo) == null) boolArrayList = new global::System.Collections.Generic.List<global::VitServer.ValueBoolAry>();
+                    if((boolArrayList = obj.boolAryInfo) == null) obj.boolAryInfo = boolArrayList = new global::System.Collections.Generic.List<global::VitServer.ValueBoolAry>();
                     fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -268,7 +268,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                 case 9:
                     if(obj == null) { obj = new global::VitServer.MsgUserMonitorReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     global::System.Collections.Generic.List<global::VitServer.ValueStringAry> stringArrayList;
-                    if((stringArrayList = obj.strAryInfo) == null) stringArrayList = new global::System.Collections.Generic.List<global::VitServer.ValueStringAry>();
+                    if((stringArrayList = obj.strAryInfo) == null) obj.strAryInfo = stringArrayList = new global::System.Collections.Generic.List<global::VitServer.ValueStringAry>();
                     fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -282,7 +282,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                 case 10:
                     if(obj == null) { obj = new global::VitServer.MsgUserMonitorReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     global::System.Collections.Generic.List<global::VitServer.ValueIntMap> intMapList;
-                    if((intMapList = obj.intMapInfo) == null) intMapList = new global::System.Collections.Generic.List<global::VitServer.ValueIntMap>();
+                    if((intMapList = obj.intMapInfo) == null) obj.intMapInfo = intMapList = new global::System.Collections.Generic.List<global::VitServer.ValueIntMap>();
                     fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -296,7 +296,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                 case 11:
                     if(obj == null) { obj = new global::VitServer.MsgUserMonitorReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     global::System.Collections.Generic.List<global::VitServer.ValueStringMap> stringMapList;
-                    if((stringMapList = obj.strMapInfo) == null) stringMapList = new global::System.Collections.Generic.List<global::VitServer.ValueStringMap>();
+                    if((stringMapList = obj.strMapInfo) == null) obj.strMapInfo = stringMapList = new global::System.Collections.Generic.List<global::VitServer.ValueStringMap>();
                     fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -310,7 +310,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                 case 12:
                     if(obj == null) { obj = new global::VitServer.MsgUserMonitorReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     global::System.Collections.Generic.List<global::VitServer.ValueObject> objectList;
-                    if((objectList = obj.objInfo) == null) objectList = new global::System.Collections.Generic.List<global::VitServer.ValueObject>();
+                    if((objectList = obj.objInfo) == null) obj.objInfo = objectList = new global::System.Collections.Generic.List<global::VitServer.ValueObject>();
                     fieldNumber = reader.FieldNumber;
                     do
                     {

@@ -233,6 +233,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList1 == null)
                     {
                         tmpList1 = new List<global::VitServer.ValueInt>();
+                        instance.intInfo = tmpList1;
                     }
                     // The current field number is stored so the loop below only consumes further
                     // headers with this same number.
@@ -264,6 +265,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList2 == null)
                     {
                         tmpList2 = new List<global::VitServer.ValueString>();
+                        instance.stringInfo = tmpList2;
                     }
                     int num3 = source.FieldNumber;
                     do
@@ -287,6 +289,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList3 == null)
                     {
                         tmpList3 = new List<global::VitServer.ValueArray>();
+                        instance.arrayInfo = tmpList3;
                     }
                     int num4 = source.FieldNumber;
                     do
@@ -310,6 +313,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList4 == null)
                     {
                         tmpList4 = new List<global::VitServer.ValueBool>();
+                        instance.boolInfo = tmpList4;
                     }
                     int num5 = source.FieldNumber;
                     do
@@ -333,6 +337,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList5 == null)
                     {
                         tmpList5 = new List<global::VitServer.ValueBoolAry>();
+                        instance.boolAryInfo = tmpList5;
                     }
                     int num6 = source.FieldNumber;
                     do
@@ -356,6 +361,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList6 == null)
                     {
                         tmpList6 = new List<global::VitServer.ValueStringAry>();
+                        instance.strAryInfo = tmpList6;
                     }
                     int num7 = source.FieldNumber;
                     do
@@ -379,6 +385,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList7 == null)
                     {
                         tmpList7 = new List<global::VitServer.ValueIntMap>();
+                        instance.intMapInfo = tmpList7;
                     }
                     int num8 = source.FieldNumber;
                     do
@@ -402,6 +409,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList8 == null)
                     {
                         tmpList8 = new List<global::VitServer.ValueStringMap>();
+                        instance.strMapInfo = tmpList8;
                     }
                     int num9 = source.FieldNumber;
                     do
@@ -580,6 +588,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList1 == null)
                     {
                         tmpList1 = new List<global::VitServer.ValueInt>();
+                        instance.intInfo = tmpList1;
                     }
                     // The number is saved so the loop below only takes consecutive headers for
                     // field 3.
@@ -607,6 +616,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList2 == null)
                     {
                         tmpList2 = new List<global::VitServer.ValueString>();
+                        instance.stringInfo = tmpList2;
                     }
                     int num3 = source.FieldNumber;
                     do
@@ -630,6 +640,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList3 == null)
                     {
                         tmpList3 = new List<global::VitServer.ValueArray>();
+                        instance.arrayInfo = tmpList3;
                     }
                     int num4 = source.FieldNumber;
                     do
@@ -653,6 +664,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList4 == null)
                     {
                         tmpList4 = new List<global::VitServer.ValueBool>();
+                        instance.boolInfo = tmpList4;
                     }
                     int num5 = source.FieldNumber;
                     do
@@ -676,6 +688,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList5 == null)
                     {
                         tmpList5 = new List<global::VitServer.ValueBoolAry>();
+                        instance.boolAryInfo = tmpList5;
                     }
                     int num6 = source.FieldNumber;
                     do
@@ -699,6 +712,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList6 == null)
                     {
                         tmpList6 = new List<global::VitServer.ValueStringAry>();
+                        instance.strAryInfo = tmpList6;
                     }
                     int num7 = source.FieldNumber;
                     do
@@ -722,6 +736,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList7 == null)
                     {
                         tmpList7 = new List<global::VitServer.ValueIntMap>();
+                        instance.intMapInfo = tmpList7;
                     }
                     int num8 = source.FieldNumber;
                     do
@@ -745,6 +760,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     if(tmpList8 == null)
                     {
                         tmpList8 = new List<global::VitServer.ValueStringMap>();
+                        instance.strMapInfo = tmpList8;
                     }
                     int num9 = source.FieldNumber;
                     do

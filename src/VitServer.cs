@@ -1,6 +1,6 @@
 // The message types of the game protocol that ProtoModelSerializer writes and reads, with only the
-// members its Write and Read methods use. The lists are made with the message, because the Read
-// methods add to the list they find and never store a new one.
+// members its Write and Read methods use. The lists are made with the message, so a caller can add
+// to them at once.
 using System.Collections.Generic;
 using ProtoBuf;
 

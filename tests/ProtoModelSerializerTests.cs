@@ -50,6 +50,7 @@ public class ProtoModelSerializerTests
         Assert.Equal(2, readReply.intInfo.Count);
         Assert.Single(readReply.strMapInfo);
         Assert.Empty(readReply.stringInfo);
+        Assert.Equal(2, Read(Bytes(reply), new MsgInfoGetRep { intInfo = null }).intInfo.Count);
 
         var request = new MsgInfoUpdateReq { token = "t", deviceid = "d", version = "v" };
         request.boolInfo.Add(new ValueBool());
@@ -59,6 +60,7 @@ public class ProtoModelSerializerTests
         Assert.Single(readRequest.boolInfo);
         Assert.Single(readRequest.strAryInfo);
         Assert.Empty(readRequest.intInfo);
+        Assert.Single(Read(Bytes(request), new MsgInfoUpdateReq { boolInfo = null }).boolInfo);
     }
 
     [Fact]
@@ -85,6 +87,7 @@ public class ProtoModelSerializerTests
         Assert.Equal(("t", "c", "d", 42, "v"), (read.token, read.channel, read.deviceid, read.uid, read.version));
         Assert.Single(read.objInfo);
         Assert.Single(read.arrayInfo);
+        Assert.Single(Read(Bytes(request), new MsgUserMonitorReq { objInfo = null }).objInfo);
 
         Assert.Equal(5, Read<MsgUserMonitorRep>(Bytes(new MsgUserMonitorRep { version = 5 })).version);
         Assert.Equal("1.2", Read<MsgMonitorConfigReq>(Bytes(new MsgMonitorConfigReq { version = "1.2" })).version);
