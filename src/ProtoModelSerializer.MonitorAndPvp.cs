@@ -6,7 +6,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted, because this layout covers only its own fields. A
         // subclass instance fails here instead of silently losing its extra members. A null
         // element in any of the lists below also fails here, since obj.GetType() is called on it.
-        if((object)obj.GetType() != (object)typeof(global::VitServer.MsgUserMonitorReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VitServer.MsgUserMonitorReq), obj.GetType());
+        if(obj.GetType() != typeof(global::VitServer.MsgUserMonitorReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VitServer.MsgUserMonitorReq), obj.GetType());
         global::System.String text;
         global::System.Int32 number;
         if((text = obj.token) != null)
@@ -135,7 +135,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
         // A uid of zero is not written, so a zero value costs no bytes. The reader keeps the
         // default for an absent field, which yields zero again as long as the type's default is
         // zero.
-        if((number = obj.uid) != (int)0)
+        if((number = obj.uid) != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
             // A negative uid is sign-extended to 64 bits as a varint and takes 10 bytes. With the
@@ -326,7 +326,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int uidValue;
                     // Varint values are narrowed to 32 bits, so the 10-byte encoding of a negative
                     // uid reads back as the same negative number.
-                    uidValue = (int)reader.ReadInt32();
+                    uidValue = reader.ReadInt32();
                     obj.uid = uidValue;
                     continue;
                 case 14:
@@ -351,7 +351,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::VitServer.MsgUserMonitorRep obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(global::VitServer.MsgUserMonitorRep)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VitServer.MsgUserMonitorRep), obj.GetType());
+        if(obj.GetType() != typeof(global::VitServer.MsgUserMonitorRep)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VitServer.MsgUserMonitorRep), obj.GetType());
         global::System.Int32 number;
         // The version reply is always written, even when it is zero. An empty reply therefore
         // still carries a field-1 record of 2 bytes: the header 8 followed by the value 0.
@@ -375,7 +375,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if(obj == null) { obj = new global::VitServer.MsgUserMonitorRep(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int versionValue;
-                    versionValue = (int)reader.ReadInt32();
+                    versionValue = reader.ReadInt32();
                     obj.version = versionValue;
                     continue;
                 default:
@@ -390,7 +390,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::VitServer.MsgMonitorConfigReq obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(global::VitServer.MsgMonitorConfigReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VitServer.MsgMonitorConfigReq), obj.GetType());
+        if(obj.GetType() != typeof(global::VitServer.MsgMonitorConfigReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VitServer.MsgMonitorConfigReq), obj.GetType());
         global::System.String text;
         // The request's version is omitted when it is null or empty. A request with no version
         // serializes to zero bytes apart from any kept extension data.
@@ -426,7 +426,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::VitServer.MsgMonitorConfigRep obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(global::VitServer.MsgMonitorConfigRep)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VitServer.MsgMonitorConfigRep), obj.GetType());
+        if(obj.GetType() != typeof(global::VitServer.MsgMonitorConfigRep)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VitServer.MsgMonitorConfigRep), obj.GetType());
         global::System.String text;
         // config is written whenever it is not null, including when it is an empty string. An
         // empty config costs 2 bytes: the header 10 and the length 0.
@@ -464,7 +464,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::VitServer.PVP_Data obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(global::VitServer.PVP_Data)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VitServer.PVP_Data), obj.GetType());
+        if(obj.GetType() != typeof(global::VitServer.PVP_Data)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VitServer.PVP_Data), obj.GetType());
         global::System.Int32 number;
         global::System.String text;
         // Fields 1 to 8 are always written, even when they are zero, so a reader always sees them.
@@ -498,22 +498,22 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         // Fields 9 to 12 are skipped when they are zero. A reader must treat their absence as
         // zero, which matches the default of an int member that is left untouched.
-        if((number = obj.fashion) != (int)0)
+        if((number = obj.fashion) != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
-        if((number = obj.vip) != (int)0)
+        if((number = obj.vip) != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
-        if((number = obj.head) != (int)0)
+        if((number = obj.head) != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
-        if((number = obj.frame) != (int)0)
+        if((number = obj.frame) != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
@@ -535,13 +535,13 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int scoreValue;
-                    scoreValue = (int)reader.ReadInt32();
+                    scoreValue = reader.ReadInt32();
                     obj.score = scoreValue;
                     continue;
                 case 2:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int levelValue;
-                    levelValue = (int)reader.ReadInt32();
+                    levelValue = reader.ReadInt32();
                     obj.level = levelValue;
                     continue;
                 case 3:
@@ -553,55 +553,55 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                 case 4:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int templateIdValue;
-                    templateIdValue = (int)reader.ReadInt32();
+                    templateIdValue = reader.ReadInt32();
                     obj.templateID = templateIdValue;
                     continue;
                 case 5:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int generalLevelValue;
-                    generalLevelValue = (int)reader.ReadInt32();
+                    generalLevelValue = reader.ReadInt32();
                     obj.generallevel = generalLevelValue;
                     continue;
                 case 6:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int generalStarValue;
-                    generalStarValue = (int)reader.ReadInt32();
+                    generalStarValue = reader.ReadInt32();
                     obj.generalStar = generalStarValue;
                     continue;
                 case 7:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int fightPowerValue;
-                    fightPowerValue = (int)reader.ReadInt32();
+                    fightPowerValue = reader.ReadInt32();
                     obj.fightPower = fightPowerValue;
                     continue;
                 case 8:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int guidValue;
-                    guidValue = (int)reader.ReadInt32();
+                    guidValue = reader.ReadInt32();
                     obj.guid = guidValue;
                     continue;
                 case 9:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int fashionValue;
-                    fashionValue = (int)reader.ReadInt32();
+                    fashionValue = reader.ReadInt32();
                     obj.fashion = fashionValue;
                     continue;
                 case 10:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int vipValue;
-                    vipValue = (int)reader.ReadInt32();
+                    vipValue = reader.ReadInt32();
                     obj.vip = vipValue;
                     continue;
                 case 11:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int headValue;
-                    headValue = (int)reader.ReadInt32();
+                    headValue = reader.ReadInt32();
                     obj.head = headValue;
                     continue;
                 case 12:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     int frameValue;
-                    frameValue = (int)reader.ReadInt32();
+                    frameValue = reader.ReadInt32();
                     obj.frame = frameValue;
                     continue;
                 default:
@@ -625,7 +625,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::VitServer.PVPSkill obj, global::ProtoBuf.ProtoWriter writer)
     {
         // As with the other messages, a derived type is rejected before any bytes are written.
-        if((object)obj.GetType() != (object)typeof(global::VitServer.PVPSkill)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VitServer.PVPSkill), obj.GetType());
+        if(obj.GetType() != typeof(global::VitServer.PVPSkill)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VitServer.PVPSkill), obj.GetType());
         global::System.Int32 number;
         number = obj.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
