@@ -323,11 +323,9 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 case 13:
                     if(obj == null) { obj = new global::VitServer.MsgUserMonitorReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int uidValue;
                     // Varint values are narrowed to 32 bits, so the 10-byte encoding of a negative
                     // uid reads back as the same negative number.
-                    uidValue = reader.ReadInt32();
-                    obj.uid = uidValue;
+                    obj.uid = reader.ReadInt32();
                     continue;
                 case 14:
                     if(obj == null) { obj = new global::VitServer.MsgUserMonitorReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -374,9 +372,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if(obj == null) { obj = new global::VitServer.MsgUserMonitorRep(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int versionValue;
-                    versionValue = reader.ReadInt32();
-                    obj.version = versionValue;
+                    obj.version = reader.ReadInt32();
                     continue;
                 default:
                     if(obj == null) { obj = new global::VitServer.MsgUserMonitorRep(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -534,15 +530,11 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int scoreValue;
-                    scoreValue = reader.ReadInt32();
-                    obj.score = scoreValue;
+                    obj.score = reader.ReadInt32();
                     continue;
                 case 2:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int levelValue;
-                    levelValue = reader.ReadInt32();
-                    obj.level = levelValue;
+                    obj.level = reader.ReadInt32();
                     continue;
                 case 3:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -552,57 +544,39 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 case 4:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int templateIdValue;
-                    templateIdValue = reader.ReadInt32();
-                    obj.templateID = templateIdValue;
+                    obj.templateID = reader.ReadInt32();
                     continue;
                 case 5:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int generalLevelValue;
-                    generalLevelValue = reader.ReadInt32();
-                    obj.generallevel = generalLevelValue;
+                    obj.generallevel = reader.ReadInt32();
                     continue;
                 case 6:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int generalStarValue;
-                    generalStarValue = reader.ReadInt32();
-                    obj.generalStar = generalStarValue;
+                    obj.generalStar = reader.ReadInt32();
                     continue;
                 case 7:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int fightPowerValue;
-                    fightPowerValue = reader.ReadInt32();
-                    obj.fightPower = fightPowerValue;
+                    obj.fightPower = reader.ReadInt32();
                     continue;
                 case 8:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int guidValue;
-                    guidValue = reader.ReadInt32();
-                    obj.guid = guidValue;
+                    obj.guid = reader.ReadInt32();
                     continue;
                 case 9:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int fashionValue;
-                    fashionValue = reader.ReadInt32();
-                    obj.fashion = fashionValue;
+                    obj.fashion = reader.ReadInt32();
                     continue;
                 case 10:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int vipValue;
-                    vipValue = reader.ReadInt32();
-                    obj.vip = vipValue;
+                    obj.vip = reader.ReadInt32();
                     continue;
                 case 11:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int headValue;
-                    headValue = reader.ReadInt32();
-                    obj.head = headValue;
+                    obj.head = reader.ReadInt32();
                     continue;
                 case 12:
                     if(obj == null) { obj = new global::VitServer.PVP_Data(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int frameValue;
-                    frameValue = reader.ReadInt32();
-                    obj.frame = frameValue;
+                    obj.frame = reader.ReadInt32();
                     continue;
                 default:
                     // Unrecognized fields are kept in the extension data and appended after field

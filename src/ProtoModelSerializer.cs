@@ -215,9 +215,8 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         instance = tmp;
                     }
-                    int tmp1 = source.ReadInt32();
                     // Overwrites result directly. Any int is accepted; no range is checked here.
-                    instance.result = tmp1;
+                    instance.result = source.ReadInt32();
                     continue;
                 case 2:
                     if(instance == null)
@@ -240,7 +239,6 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num2 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueInt> _1 = tmpList1;
                         // StartSubItem limits reading to the length of this entry. The nested Read
                         // therefore stops at 0 at the end of the entry, not at the end of the
                         // whole message.
@@ -250,7 +248,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                         // EndSubItem checks that the nested read consumed exactly the entry's
                         // length, then returns to the outer message.
                         ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                        _1.Add(item5);
+                        tmpList1.Add(item5);
                     }
                     while(source.TryReadFieldHeader(num2));
                     continue;
@@ -270,11 +268,10 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num3 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueString> _2 = tmpList2;
                         ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueString item6 = ProtoModelSerializer.Read((global::VitServer.ValueString)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token6, source);
-                        _2.Add(item6);
+                        tmpList2.Add(item6);
                     }
                     while(source.TryReadFieldHeader(num3));
                     continue;
@@ -294,11 +291,10 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num4 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueArray> _3 = tmpList3;
                         ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueArray item7 = ProtoModelSerializer.Read((global::VitServer.ValueArray)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token7, source);
-                        _3.Add(item7);
+                        tmpList3.Add(item7);
                     }
                     while(source.TryReadFieldHeader(num4));
                     continue;
@@ -318,11 +314,10 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num5 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueBool> _4 = tmpList4;
                         ProtoBuf.SubItemToken token8 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueBool item8 = ProtoModelSerializer.Read((global::VitServer.ValueBool)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token8, source);
-                        _4.Add(item8);
+                        tmpList4.Add(item8);
                     }
                     while(source.TryReadFieldHeader(num5));
                     continue;
@@ -342,11 +337,10 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num6 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueBoolAry> _5 = tmpList5;
                         ProtoBuf.SubItemToken token9 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueBoolAry item9 = ProtoModelSerializer.Read((global::VitServer.ValueBoolAry)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token9, source);
-                        _5.Add(item9);
+                        tmpList5.Add(item9);
                     }
                     while(source.TryReadFieldHeader(num6));
                     continue;
@@ -366,11 +360,10 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num7 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueStringAry> _6 = tmpList6;
                         ProtoBuf.SubItemToken token10 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueStringAry item10 = ProtoModelSerializer.Read((global::VitServer.ValueStringAry)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token10, source);
-                        _6.Add(item10);
+                        tmpList6.Add(item10);
                     }
                     while(source.TryReadFieldHeader(num7));
                     continue;
@@ -390,11 +383,10 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num8 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueIntMap> _7 = tmpList7;
                         ProtoBuf.SubItemToken token11 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueIntMap item11 = ProtoModelSerializer.Read((global::VitServer.ValueIntMap)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token11, source);
-                        _7.Add(item11);
+                        tmpList7.Add(item11);
                     }
                     while(source.TryReadFieldHeader(num8));
                     continue;
@@ -414,11 +406,10 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num9 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueStringMap> _8 = tmpList8;
                         ProtoBuf.SubItemToken token12 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueStringMap item12 = ProtoModelSerializer.Read((global::VitServer.ValueStringMap)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token12, source);
-                        _8.Add(item12);
+                        tmpList8.Add(item12);
                     }
                     while(source.TryReadFieldHeader(num9));
                     continue;
@@ -595,13 +586,12 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num2 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueInt> _1 = tmpList1;
                         // The sub-item token bounds the nested read to this entry's length. It
                         // must be closed by EndSubItem before the next header is read.
                         ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueInt item6 = ProtoModelSerializer.Read((global::VitServer.ValueInt)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token6, source);
-                        _1.Add(item6);
+                        tmpList1.Add(item6);
                     }
                     while(source.TryReadFieldHeader(num2));
                     continue;
@@ -621,11 +611,10 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num3 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueString> _2 = tmpList2;
                         ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueString item7 = ProtoModelSerializer.Read((global::VitServer.ValueString)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token7, source);
-                        _2.Add(item7);
+                        tmpList2.Add(item7);
                     }
                     while(source.TryReadFieldHeader(num3));
                     continue;
@@ -645,11 +634,10 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num4 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueArray> _3 = tmpList3;
                         ProtoBuf.SubItemToken token8 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueArray item8 = ProtoModelSerializer.Read((global::VitServer.ValueArray)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token8, source);
-                        _3.Add(item8);
+                        tmpList3.Add(item8);
                     }
                     while(source.TryReadFieldHeader(num4));
                     continue;
@@ -669,11 +657,10 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num5 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueBool> _4 = tmpList4;
                         ProtoBuf.SubItemToken token9 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueBool item9 = ProtoModelSerializer.Read((global::VitServer.ValueBool)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token9, source);
-                        _4.Add(item9);
+                        tmpList4.Add(item9);
                     }
                     while(source.TryReadFieldHeader(num5));
                     continue;
@@ -693,11 +680,10 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num6 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueBoolAry> _5 = tmpList5;
                         ProtoBuf.SubItemToken token10 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueBoolAry item10 = ProtoModelSerializer.Read((global::VitServer.ValueBoolAry)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token10, source);
-                        _5.Add(item10);
+                        tmpList5.Add(item10);
                     }
                     while(source.TryReadFieldHeader(num6));
                     continue;
@@ -717,11 +703,10 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num7 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueStringAry> _6 = tmpList6;
                         ProtoBuf.SubItemToken token11 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueStringAry item11 = ProtoModelSerializer.Read((global::VitServer.ValueStringAry)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token11, source);
-                        _6.Add(item11);
+                        tmpList6.Add(item11);
                     }
                     while(source.TryReadFieldHeader(num7));
                     continue;
@@ -741,11 +726,10 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num8 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueIntMap> _7 = tmpList7;
                         ProtoBuf.SubItemToken token12 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueIntMap item12 = ProtoModelSerializer.Read((global::VitServer.ValueIntMap)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token12, source);
-                        _7.Add(item12);
+                        tmpList7.Add(item12);
                     }
                     while(source.TryReadFieldHeader(num8));
                     continue;
@@ -765,11 +749,10 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                     int num9 = source.FieldNumber;
                     do
                     {
-                        List<global::VitServer.ValueStringMap> _8 = tmpList8;
                         ProtoBuf.SubItemToken token13 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::VitServer.ValueStringMap item13 = ProtoModelSerializer.Read((global::VitServer.ValueStringMap)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token13, source);
-                        _8.Add(item13);
+                        tmpList8.Add(item13);
                     }
                     while(source.TryReadFieldHeader(num9));
                     continue;
@@ -850,8 +833,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         instance = tmp;
                     }
-                    bool tmp1 = source.ReadBoolean();
-                    instance.result = tmp1;
+                    instance.result = source.ReadBoolean();
                     continue;
                 case 2:
                     if(instance == null)
@@ -900,8 +882,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         instance = tmp;
                     }
-                    int tmp1 = source.ReadInt32();
-                    instance.id = tmp1;
+                    instance.id = source.ReadInt32();
                     continue;
                 case 2:
                     if(instance == null)
@@ -910,8 +891,7 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(tmp, source);
                         instance = tmp;
                     }
-                    int tmp2 = source.ReadInt32();
-                    instance.level = tmp2;
+                    instance.level = source.ReadInt32();
                     continue;
                 default:
                     if(instance == null)
