@@ -100,8 +100,6 @@ public sealed partial class ProtoModelSerializer : TypeModel
             case 29: Write((Item)value, dest); break;
             case 30: Write((Equip)value, dest); break;
             case 31: Write((Content)value, dest); break;
-            // Keys 47 to 55 are the value wrappers used by the info get and update messages.
-            // Renumbering one means changing both switches together.
             case 32: Write((Activity)value, dest); break;
             case 33: Write((Mail)value, dest); break;
             case 34: Write((Rank)value, dest); break;
@@ -117,6 +115,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
             case 44: Write((MsgInfoGetRep)value, dest); break;
             case 45: Write((MsgInfoUpdateReq)value, dest); break;
             case 46: Write((MsgInfoUpdateRep)value, dest); break;
+            // Keys 47 to 55 are the value wrappers used by the info get and update messages.
+            // Renumbering one means changing both switches together.
             case 47: Write((ValueInt)value, dest); break;
             case 48: Write((ValueBool)value, dest); break;
             case 49: Write((ValueString)value, dest); break;
